@@ -9,6 +9,54 @@ namespace ConsoleApplication1
         // This is called the main entry point for our program
         static void Main(string[] args)
         {
+            // The first argument names the organization and the second the method to run;
+            // the arguments after them are handed on to that method
+            if (args.Length > 1)
+            {
+                String organizationName = args[0];
+                switch (args[1])
+                {
+                    case "CreateAccount":
+                        Console.WriteLine(CreateAccount(organizationName, args[2]));
+                        break;
+                    case "RetrieveAccount":
+                        // RetrieveAccount returns null when the retrieve failed
+                        CrmSdk.account account = RetrieveAccount(organizationName, new Guid(args[2]));
+                        if (account != null)
+                        {
+                            Console.WriteLine("accountid = " + account.accountid.Value + ", name = " + account.name);
+                        }
+                        break;
+                    case "GetAllAccounts":
+                        GetAllAccounts(organizationName);
+                        break;
+                    case "GetAllAccountsByName":
+                        GetAllAccountsByName(organizationName, args[2], (CrmSdk.ConditionOperator)Enum.Parse(typeof(CrmSdk.ConditionOperator), args[3]));
+                        break;
+                    case "UpdateAccountName":
+                        Console.WriteLine(UpdateAccountName(organizationName, new Guid(args[2]), args[3]));
+                        break;
+                    case "DeleteAccount":
+                        Console.WriteLine(DeleteAccount(organizationName, new Guid(args[2])));
+                        break;
+                    case "CheckEntity":
+                        Console.WriteLine(CheckEntity(organizationName, args[2]));
+                        break;
+                    case "CreateCustomEntity":
+                        Console.WriteLine(CreateCustomEntity(organizationName, args[2]));
+                        break;
+                    case "GetShippingMethod":
+                        GetShippingMethod(organizationName);
+                        break;
+                    case "GetAllContacts":
+                        GetAllContacts(organizationName);
+                        break;
+                    case "CloseCase":
+                        Console.WriteLine(CloseCase(organizationName, new Guid(args[2])));
+                        break;
+                }
+            }
+
             // To make our command line app wait before it ends, pause
             // the program by waiting for a user to press a key
             Console.ReadKey();
