@@ -277,7 +277,7 @@ namespace CrmServer
                 case "CreateEntityRequest":
                 {
                     String entityName = request.Element(Ws + "Entity").Element(Ws + "LogicalName").Value;
-                    if (organization.Elements("entity").Any(e => (String)e.Attribute("name") == entityName))
+                    if (FindEntity(organization, entityName) != null)
                     {
                         throw new CrmFault("EntityExists", "The entity " + entityName + " already exists");
                     }
@@ -308,8 +308,13 @@ namespace CrmServer
 
         private static XElement Entity(XElement organization, String entityName)
         {
-            return organization.Elements("entity").FirstOrDefault(e => (String)e.Attribute("name") == entityName)
+            return FindEntity(organization, entityName)
                 ?? throw new CrmFault("EntityNotFound", "The entity " + entityName + " does not exist");
+        }
+
+        private static XElement FindEntity(XElement organization, String entityName)
+        {
+            return organization.Elements("entity").FirstOrDefault(e => (String)e.Attribute("name") == entityName);
         }
 
         // ............. SOAP ...........
