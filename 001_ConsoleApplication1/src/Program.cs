@@ -625,8 +625,7 @@ namespace ConsoleApplication1
                 request.PrimaryAttribute = primaryAttribute;
 
                 // save the changes
-                CrmSdk.Metadata.CreateEntityResponse response =
-                    (CrmSdk.Metadata.CreateEntityResponse)metaService.Execute(request);
+                metaService.Execute(request);
 
                 return true;
 
