@@ -528,8 +528,7 @@ namespace ConsoleApplication1
                 request.LogicalName = entityName.ToLower();
 
                 // Send the request and retrieve the response. 
-                CrmSdk.Metadata.RetrieveEntityResponse response =
-                    (CrmSdk.Metadata.RetrieveEntityResponse)metaService.Execute(request);
+                metaService.Execute(request);
 
                 // True means the retrieve did not throw. Any exception, including a network or URL
                 // failure, is reported as false, the same as a missing entity.
