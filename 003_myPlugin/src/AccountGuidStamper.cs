@@ -8,8 +8,6 @@ namespace myPlugin
 
         public void Execute(IPluginExecutionContext context)
         {
-            System.Diagnostics.Debugger.Launch();
-
             DynamicEntity oAccount = (DynamicEntity) context.InputParameters.Properties["Target"];
 
             if (oAccount.Name == EntityName.account.ToString())
